@@ -18,9 +18,7 @@ public class script : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 	
-		// GetKey is true every frame the back key is held, so this branch can run repeatedly until
-		// the quit takes effect.
-		if (Input.GetKey (KeyCode.Escape)) {
+		if (Input.GetKeyDown (KeyCode.Escape)) {
 			Debug.Log ("quit");
 			Application.Quit ();
 

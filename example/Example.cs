@@ -1,0 +1,12 @@
+// The engine's part: a frame a line typed, the back key down on "escape", else the named button pressed.
+using System;
+using UnityEngine;
+using static System.Reflection.BindingFlags;
+
+var menu = new script { exit = new GameObject { name = "exit" } };
+string line;
+while ((line = Console.ReadLine ()) != null) {
+	Input.down = line == "escape" ? KeyCode.Escape : KeyCode.None;
+	typeof (script).GetMethod ("Update", NonPublic | Instance).Invoke (menu, null);
+	typeof (script).GetMethod (line, Public | Instance | DeclaredOnly)?.Invoke (menu, null);
+}
