@@ -4,9 +4,10 @@ using UnityEngine;
 using static System.Reflection.BindingFlags;
 
 var menu = new script { exit = new GameObject { name = "exit" } };
+var update = typeof (script).GetMethod ("Update", NonPublic | Instance);
 string line;
 while ((line = Console.ReadLine ()) != null) {
 	Input.down = line == "escape" ? KeyCode.Escape : KeyCode.None;
-	typeof (script).GetMethod ("Update", NonPublic | Instance).Invoke (menu, null);
+	update.Invoke (menu, null);
 	typeof (script).GetMethod (line, Public | Instance | DeclaredOnly)?.Invoke (menu, null);
 }
