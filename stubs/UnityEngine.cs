@@ -20,8 +20,8 @@ namespace UnityEngine {
 	}
 
 	public static class Input {
-		public static KeyCode down;
-		public static bool GetKeyDown (KeyCode key) { return down == key; }
+		public static KeyCode down, last;
+		public static bool GetKeyDown (KeyCode key) { return down == key && last != key; }
 	}
 
 	public static class Debug {
